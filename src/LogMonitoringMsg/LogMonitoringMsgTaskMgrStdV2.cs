@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 namespace LogMonitoringMsg {
     using XmlManagedMsg;
-    using XmlManagedMsgStandard;
     
     
     /// <summary>

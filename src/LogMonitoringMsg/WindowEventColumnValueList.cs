@@ -1,5 +1,4 @@
 namespace LogMonitoringMsg {
-    using LogMonitoringMsg.Properties;
     using System;
     using XmlManagedMsg;
     using System.Xml.Serialization;

@@ -94,8 +94,7 @@ namespace ReportPlusMsg {
             switch (fieldId % 10) {
             case 0: if (fieldId == 9708120) {
                     if (this.title == null) {
-                        this.title = new ReportPlusMsg.RptTitle();
-                        fieldValue = null;
+                        fieldValue = new ReportPlusMsg.RptTitle();
                         return false;}
                     else {
                         fieldValue = this.title;

@@ -1,5 +1,4 @@
 using System;
-using CvDotNetXMLBase;
 
 namespace TMMsgMsg
 {
@@ -12,7 +11,7 @@ namespace TMMsgMsg
 	[XmlManagedMsg.ProtoClass(203992677)]
 	[System.Xml.Serialization.XmlRoot(ElementName="TMMsg_RestoreCommonOptions",IsNullable=false,Namespace="")]
 	public class RestoreCommonOptions
-		: TMMsgMsg.ProcessingInfoBase
+		: XmlManagedMsg.ProcessingInfoBase
 	{
 	/// <summary>
 	/// Returns the metadata attribute of one kind for one field of this message, or null when that
