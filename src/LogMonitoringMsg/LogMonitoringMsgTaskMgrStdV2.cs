@@ -171,10 +171,10 @@ namespace LogMonitoringMsg {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 5024663)) {
-                        // alertId is declared as long, yet it is described here as
-                        // PrimitiveType.ULong while lastRunTime uses Int64. This descriptor and
+                        // alertId is declared as long and is described here as
+                        // PrimitiveType.Int64, like lastRunTime. This descriptor and
                         // getAllFields must stay in step, because both report the same field.
-                        return new Fdef("alertId", PrimitiveType.ULong, 5024663U, false, false);
+                        return new Fdef("alertId", PrimitiveType.Int64, 5024663U, false, false);
                     }
                     break;
                 case 6:
@@ -193,7 +193,7 @@ namespace LogMonitoringMsg {
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefList = base.getAllFields();
             fieldDefList.Add(new Fdef("lastRunTime", PrimitiveType.Int64, 11621506U, false, false));
-            fieldDefList.Add(new Fdef("alertId", PrimitiveType.ULong, 5024663U, false, false));
+            fieldDefList.Add(new Fdef("alertId", PrimitiveType.Int64, 5024663U, false, false));
             return fieldDefList;
         }
         

@@ -149,7 +149,6 @@ namespace XmlManagedMsg
         Int64 = INT64,
         T_INT64 = INT64,
         kPrimitiveTypeLong = INT64,
-        ULong = INT64,
 
         UINT64 = 4,
         UInt64 = UINT64,
