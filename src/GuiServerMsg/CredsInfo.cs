@@ -201,10 +201,10 @@ namespace GuiServerMsg
             // without a null check. The instance is not stored on the object.
             if (this.associations == null)
             {
-              fieldValue = (object) new List<CvEntitiesMsg.GenericEntity>();
+              fieldValue = new List<CvEntitiesMsg.GenericEntity>();
               return false;
             }
-            fieldValue = (object) this.associations;
+            fieldValue = this.associations;
             return this.associationsFieldSpecified;
           }
           else
@@ -342,12 +342,12 @@ namespace GuiServerMsg
         case 0:
           if (fieldId == 5420050)
           {
-            return (object) new CvEntitiesMsg.GenericEntity();
+            return new CvEntitiesMsg.GenericEntity();
           }
           // A number ending in 0 other than 5420050 ends here and returns null.
           goto default;
         default:
-          return (object) null;
+          return null;
       }
     }
 

@@ -85,7 +85,7 @@ namespace LogMonitoringMsg {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 5024663)) {
-                       fieldValue = (object)this.alertId;
+                       fieldValue = this.alertId;
                         // The return value is the "specified" flag, not success. A field never
                         // assigned still yields its default value 0, but the method returns false,
                         // so callers can tell "absent" from "zero".
@@ -94,7 +94,7 @@ namespace LogMonitoringMsg {
                     break;
                 case 6:
                     if ((fieldId == 11621506)) {
-                       fieldValue = (object)this.lastRunTime;
+                       fieldValue = this.lastRunTime;
                         return this.lastRunTimeFieldSpecified;
                     }
                     break;
@@ -289,10 +289,10 @@ namespace LogMonitoringMsg {
                         // absent. Adding items to that returned list does not attach it to this
                         // object.
                         if (this.alertProcessedInfo == null) {
-                           fieldValue = (object) new List<alertProcessedTime>();
+                           fieldValue = new List<alertProcessedTime>();
                             return false;
                         }
-                       fieldValue = (object)this.alertProcessedInfo;
+                       fieldValue = this.alertProcessedInfo;
                         // A non-null list can still report false here if the public flag was
                         // cleared directly. An empty list that was assigned reports true.
                         return this.alertProcessedInfoFieldSpecified;
@@ -556,25 +556,25 @@ namespace LogMonitoringMsg {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 6418680)) {
-                       fieldValue = (object)this.compressionStatus;
+                       fieldValue = this.compressionStatus;
                         return this.compressionStatusFieldSpecified;
                     }
                     break;
                 case 1:
                     if ((fieldId == 2213331)) {
-                       fieldValue = (object)this.noOfDocs;
+                       fieldValue = this.noOfDocs;
                         return this.noOfDocsFieldSpecified;
                     }
                     break;
                 case 4:
                     if ((fieldId == 3076014)) {
-                       fieldValue = (object)this.date;
+                       fieldValue = this.date;
                         return this.dateFieldSpecified;
                     }
                     break;
                 case 6:
                     if ((fieldId == 16459986)) {
-                       fieldValue = (object)this.index;
+                       fieldValue = this.index;
                         return this.indexFieldSpecified;
                     }
                     break;
@@ -582,7 +582,7 @@ namespace LogMonitoringMsg {
                     if ((fieldId == 15748598)) {
                        // docList may be null while docListFieldSpecified is true, if null was
                        // assigned through the property.
-                       fieldValue = (object)this.docList;
+                       fieldValue = this.docList;
                         return this.docListFieldSpecified;
                     }
                     break;

@@ -695,7 +695,7 @@ namespace ReportPlusMsg
 					if ((fieldId == 3575610)) {
 						// The enum is boxed for the object slot. setFieldValue expects a boxed
 						// CustomIconType or a value that can be unboxed as one.
-						fieldValue = ((object)(this.type));
+						fieldValue = this.type;
 						return this.typeFieldSpecified;
 					}
 					break;

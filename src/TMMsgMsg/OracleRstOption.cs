@@ -392,7 +392,7 @@ namespace TMMsgMsg
                                 // boxed as its enum type. Comparing it with Equals against the
                                 // underlying integer will not report a match. Compare it against a
                                 // value of the same enum type.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)ImportToWhere.DO_NOT_IMPORT };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = ImportToWhere.DO_NOT_IMPORT };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -639,7 +639,7 @@ namespace TMMsgMsg
                                 // The default is the number 1, boxed as an int. Comparing it with
                                 // Equals against a long, short or enum value of 1 will not report
                                 // a match. Only an int compares equal.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)1 };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 1 };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -899,7 +899,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // Boxed as the ArchiveLogByType enum, so only a value of that enum
                                 // type compares equal to it.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)ArchiveLogByType.BYTIME };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = ArchiveLogByType.BYTIME };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -954,7 +954,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is 0, boxed as an int. Only an int value of 0
                                 // compares equal to it through Equals.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)0 };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 0 };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -1216,7 +1216,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is true, boxed as a bool. Only a bool compares equal
                                 // to it through Equals.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)true };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = true };
                             case XmlManagedMsg.AttributeEnum.msgIdAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1744831197L };
                             case XmlManagedMsg.AttributeEnum.protoMemberAttribute:
@@ -1284,7 +1284,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // Boxed as the CtrlandSpFileBackupType enum, so comparing it
                                 // against the integer behind AUTO_BACKUP will not report a match.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)CtrlandSpFileBackupType.AUTO_BACKUP };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CtrlandSpFileBackupType.AUTO_BACKUP };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -1504,7 +1504,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // Boxed as the DeviceType enum. It only compares equal to
                                 // DeviceType.UTIL_FILE itself, not to the integer behind it.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)DeviceType.UTIL_FILE };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = DeviceType.UTIL_FILE };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -1679,7 +1679,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is 0, boxed as an int. Only an int value of 0
                                 // compares equal to it through Equals.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)0 };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 0 };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -1839,7 +1839,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // Boxed as the CtrlandSpFileBackupType enum, so only that enum
                                 // type compares equal to it.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)CtrlandSpFileBackupType.AUTO_BACKUP };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CtrlandSpFileBackupType.AUTO_BACKUP };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -1999,7 +1999,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is 1, boxed as an int. Only an int value of 1
                                 // compares equal to it through Equals.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)1 };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = 1 };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
@@ -2068,7 +2068,7 @@ namespace TMMsgMsg
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is true, boxed as a bool.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)true };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = true };
                             case XmlManagedMsg.AttributeEnum.msgIdAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1744833080L };
                             case XmlManagedMsg.AttributeEnum.protoMemberAttribute:
@@ -2105,7 +2105,7 @@ namespace TMMsgMsg
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is true, boxed as a bool. Only a bool compares equal
                                 // to it through Equals.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)true };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = true };
                             case XmlManagedMsg.AttributeEnum.msgIdAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1744831216L };
                             case XmlManagedMsg.AttributeEnum.protoMemberAttribute:
@@ -2368,7 +2368,7 @@ namespace TMMsgMsg
                                 return new XmlManagedMsg.ProtoMember(12881448L);
                             case XmlManagedMsg.AttributeEnum.defaultValueAttribute:
                                 // The default is true, boxed as a bool.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = (object)true };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = true };
                             case XmlManagedMsg.AttributeEnum.xmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
