@@ -126,7 +126,7 @@ namespace GuiServerMsg {
                         // Type code 13 is used for the nested message field; the first boolean is
                         // false, unlike the list fields of UserAndGroupSharingCapabilities, which
                         // pass true.
-                        return new XmlManagedMsg.Fdef("userAndGroupCapabilityList", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(9669769)), false, false);
+                        return new XmlManagedMsg.Fdef("userAndGroupCapabilityList", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9669769)), false, false);
                     }
                     break;
             }
@@ -137,7 +137,7 @@ namespace GuiServerMsg {
             // Base fields come first, then this class's own, so the order follows the inheritance
             // chain.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef("userAndGroupCapabilityList", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(9669769)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("userAndGroupCapabilityList", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9669769)), false, false));
             return result;
         }
         

@@ -196,17 +196,17 @@ namespace GuiServerMsg {
                     if ((fieldId == ((int)(11829342)))) {
                         // Type code 1 is shared by all three int fields; the id appears again as
                         // uint and must match.
-                        return new XmlManagedMsg.Fdef("entityId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(11829342)), false, false);
+                        return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(11829342)), false, false);
                     }
                     break;
                 case ((int)(5)):
                     if ((fieldId == ((int)(10173885)))) {
-                        return new XmlManagedMsg.Fdef("entityType", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(10173885)), false, false);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10173885)), false, false);
                     }
                     break;
                 case ((int)(9)):
                     if ((fieldId == ((int)(4974869)))) {
-                        return new XmlManagedMsg.Fdef("localeId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(4974869)), false, false);
+                        return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4974869)), false, false);
                     }
                     break;
             }
@@ -216,9 +216,9 @@ namespace GuiServerMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
             // Added in declaration order, after the base class fields.
-            result.Add(new XmlManagedMsg.Fdef("entityType", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(10173885)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("entityId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(11829342)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("localeId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(4974869)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10173885)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(11829342)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4974869)), false, false));
             return result;
         }
         

@@ -118,7 +118,7 @@ namespace GuiServerMsg {
                     if ((fieldId == ((int)(9669769)))) {
                         // Must stay identical to the entry added in getAllFields, including type
                         // code 13 and the false flags.
-                        return new XmlManagedMsg.Fdef("userAndGroupCapabilityList", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(9669769)), false, false);
+                        return new XmlManagedMsg.Fdef("userAndGroupCapabilityList", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9669769)), false, false);
                     }
                     break;
             }
@@ -127,7 +127,7 @@ namespace GuiServerMsg {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef("userAndGroupCapabilityList", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(9669769)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("userAndGroupCapabilityList", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(9669769)), false, false));
             return result;
         }
         

@@ -224,17 +224,17 @@ namespace GuiServerMsg {
                     if ((fieldId == ((int)(13604682)))) {
                         // The first boolean is true for all three list fields here and false for
                         // the single-object fields elsewhere.
-                        return new XmlManagedMsg.Fdef("userGroupCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(13604682)), true, false);
+                        return new XmlManagedMsg.Fdef("userGroupCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(13604682)), true, false);
                     }
                     break;
                 case ((int)(4)):
                     if ((fieldId == ((int)(13377354)))) {
-                        return new XmlManagedMsg.Fdef("externalGroupCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(13377354)), true, false);
+                        return new XmlManagedMsg.Fdef("externalGroupCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(13377354)), true, false);
                     }
                     break;
                 case ((int)(7)):
                     if ((fieldId == ((int)(3471137)))) {
-                        return new XmlManagedMsg.Fdef("userCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(3471137)), true, false);
+                        return new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(3471137)), true, false);
                     }
                     break;
             }
@@ -244,9 +244,9 @@ namespace GuiServerMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
             // Order of these entries follows declaration order, not id order.
-            result.Add(new XmlManagedMsg.Fdef("userCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(3471137)), true, false));
-            result.Add(new XmlManagedMsg.Fdef("userGroupCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(13604682)), true, false));
-            result.Add(new XmlManagedMsg.Fdef("externalGroupCapabilities", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(13377354)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(3471137)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("userGroupCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(13604682)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("externalGroupCapabilities", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(13377354)), true, false));
             return result;
         }
         
