@@ -49,7 +49,7 @@ namespace Messages.Tests
             Assert.Equal("progress", progress.name);
             Assert.Equal(PrimitiveType.INT32, progress.type);
             Assert.False(progress.isList);
-            // Other files spell int as INT, t1 and (PrimitiveType)(1).
+            // Other files spell int as INT and t1.
             Assert.Equal(PrimitiveType.INT32, new AccessPoint().getFieldDef(3492908).type);
             Assert.Equal(PrimitiveType.INT32, new GetWorkloadViolationSummaryResp().getFieldDef(10268693).type);
             Assert.Equal(PrimitiveType.INT32, new GuiServerMsg.GetUsersAndGroupsForSharingRequest().getFieldDef(11829342).type);
